@@ -7,7 +7,7 @@ namespace Helper
     /// Holds the option tables per product type and variant. All query methods search
     /// ExternalCodeOptions, so it must be set before any query runs, or they throw.
     /// </summary>
-    public abstract class ExtCodeOpt
+    public abstract partial class ExtCodeOpt
     {
         #region Fields
 
@@ -24,8 +24,8 @@ namespace Helper
         internal List<ExtCodeOption> ExternalCodeOptions { get; set; }
 
         /// <summary>
-        /// Any type other than "ABCS", "HGPC" or "ABCD" returns null. "ABCS" always maps to the
-        /// basic table here.
+        /// Any type other than "ABCS", "HGPC", "ABCD", "BETA" or "CETA" returns null. "ABCS"
+        /// always maps to the basic table here.
         /// </summary>
         internal List<ExtCodeOption> GetExternalCodeOptions(string type)
         {
@@ -41,6 +41,12 @@ namespace Helper
                     break;
                 case "ABCD":
                     result = ABCDCodeOptions;
+                    break;
+                case "BETA":
+                    result = BETACodeOptions;
+                    break;
+                case "CETA":
+                    result = CETACodeOptions;
                     break;
             }
 
