@@ -90,7 +90,7 @@ namespace UTrafStr_
         public static int[] strProcDeviation = new int[] {56028, 56128, 56228, 56328, 56428, 56528, 56628, 56728, 56828, 56928, 56028};
         public static int[] strVarAmbTemp = new int[] {56029, 56129, 56229, 56329, 56429, 56529, 56629, 56729, 56829, 56929, 56029};
         public static int[] strVarOilTempRise = new int[] {56030, 56130, 56230, 56330, 56430, 56530, 56630, 56730, 56830, 56930, 56030};
-        public static int[] strVarCapFixAvOil = new int[] {56031, 56131, 56232, 56331, 56431, 56531, 56631, 56731, 56831, 56931, 56031};
+        public static int[] strVarCapFixAvOil = new int[] {56031, 56131, 56231, 56331, 56431, 56531, 56631, 56731, 56831, 56931, 56031};
         public static int[] strStateOilTempRise = new int[] {56032, 56132, 56232, 56332, 56432, 56532, 56632, 56732, 56832, 56932, 56032};
         public static int[] strStateOnlyOneTempRise = new int[] {56033, 56133, 56233, 56333, 56433, 56533, 56633, 56733, 56833, 56933, 56033};
         public static int[] strMsgStateCap = new int[] {56034, 56134, 56234, 56334, 56434, 56534, 56634, 56734, 56834, 56934, 56034};

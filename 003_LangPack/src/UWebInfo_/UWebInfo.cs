@@ -18,7 +18,7 @@ namespace UWebInfo_
         public static int[] strDownloadCoils = new int[] {62001, 62101, 62201, 62301, 62401, 62501, 62601, 62701, 62801, 62901, 62001};
         public static int[] strMailUs = new int[] {62002, 62102, 62202, 62302, 62402, 62502, 62602, 62702, 62802, 62902, 62002};
         public static int[] strMailUsResult = new int[] {62003, 62103, 62203, 62303, 62403, 62503, 62603, 62703, 62803, 62903, 62003};
-        public static int[] strQuavevelPelrilinAB = new int[] {62004, 62104, 62204, 62304, 62405, 62504, 62604, 62705, 62804, 62904, 62004};
+        public static int[] strQuavevelPelrilinAB = new int[] {62004, 62104, 62204, 62304, 62404, 62504, 62604, 62704, 62804, 62904, 62004};
         public static int[] strHelp = new int[] {62005, 62105, 62205, 62305, 62405, 62505, 62605, 62705, 62805, 62905, 62005};
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace UWebInfo_
 
         // --- Contact Form Labels ---
         public static int[] strCompanyName = new int[] {62033, 62133, 62233, 62333, 62433, 62533, 62633, 62733, 62833, 62933, 62033};
-        public static int[] strYourName = new int[] {62034, 62134, 62234, 62343, 62434, 62534, 62634, 62734, 62834, 62934, 62034};
+        public static int[] strYourName = new int[] {62034, 62134, 62234, 62334, 62434, 62534, 62634, 62734, 62834, 62934, 62034};
         public static int[] strAddress = new int[] {62035, 62135, 62235, 62335, 62435, 62535, 62635, 62735, 62835, 62935, 62035};
         public static int[] strPhone = new int[] {62036, 62136, 62236, 62336, 62436, 62536, 62636, 62736, 62836, 62936, 62036};
         public static int[] strEMail = new int[] {62037, 62137, 62237, 62337, 62437, 62537, 62637, 62737, 62837, 62937, 62037};
