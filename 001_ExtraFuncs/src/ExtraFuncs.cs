@@ -171,8 +171,7 @@ namespace ExtraFuncs
 
       public double Convert_xi(string AirHumidityIn, double pabs, double ti, ref int CalculateError, TSettingsRec mySettings)
       {
-         // Parsed as an integer, so decimal humidity text may come out as -1.
-         double HumidityIn = TryStrToInt_Minus1(AirHumidityIn), Result = -1;
+         double HumidityIn = TryStrToFloat_Minus1(AirHumidityIn), Result = -1;
          if (mySettings.Metric == 0)
          {
             if (mySettings.AktRG_Enhet_Fukthalt == 4)
@@ -400,9 +399,7 @@ namespace ExtraFuncs
       {
          psat = myBasCalc.ToSI_(psat, 9);
          double tsat2 = tsat(psat, ref error);
-         // The temperature result is converted with code 9, the pressure code, not code 1 used for
-         // temperature input.
-         tsat2 = myBasCalc.FromSI_(tsat2, 9);
+         tsat2 = myBasCalc.FromSI_(tsat2, 1);
          return tsat2;
       }
 

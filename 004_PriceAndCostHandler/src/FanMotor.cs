@@ -1,0 +1,9 @@
+namespace FanMotors
+{
+    /// <summary>
+    /// A fan motor selection.
+    /// </summary>
+    public class FanMotor
+    {
+    }
+}
