@@ -8,8 +8,6 @@ namespace Uprintxt_
     /// </summary>
     public class Uprintxt : TLangPack
     {
-        public Uprintxt() {}
-
         /// <summary>
         /// "Water with", printed before the content and name of an antifreeze mixed with water.
         /// </summary>
