@@ -150,6 +150,7 @@ namespace Tests
         [InlineData(1, 0, "50", -50, 0.0)]       // at or below -50 deg C
         [InlineData(0, 4, "15", 68, 0.0407)]     // Btu/lb, back as grains/lb / 1000
         [InlineData(0, 5, "49", 68, 0.049)]      // grains/lb
+        [InlineData(0, 2, "61", 77, 0.0542)]     // wet bulb deg F: 0.0077 kg/kg
         public void Convert_xi_GivesTheHumidityRatio(int metric, int unit, string humidity, double ti, double expected)
         {
             var settings = metric == 1 ? Si(humidityUnit: unit) : Us(humidityUnit: unit);

@@ -178,6 +178,8 @@ namespace ExtraFuncs
                HumidityIn = myBasCalc.ToSI_(HumidityIn, 2);
             else if (mySettings.AktRG_Enhet_Fukthalt == 5)
                HumidityIn = myBasCalc.ToSI_(HumidityIn, 19);
+            else if (mySettings.AktRG_Enhet_Fukthalt == 2)
+               HumidityIn = myBasCalc.ToSI_(HumidityIn, 1);
             pabs = myBasCalc.ToSI_(pabs, 21);
             ti = myBasCalc.ToSI_(ti, 1);
             // Text that ConvertOK rejects (empty, or "0" outside the wet-bulb unit) is treated as
