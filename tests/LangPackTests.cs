@@ -30,7 +30,8 @@ namespace Tests
             Assert.Equal("", TLangPack.LoadStr_s(0, -1));
         }
 
-        // Every id table holds block + 100 x slot + item in slots 0 to 9, and slot 10 repeats slot 0.
+        // Every id table holds block + 100 x slot + item in slots 0 to 9, slot 10 repeats slot 0,
+        // and no two tables share an id.
         [Fact]
         public void EveryIdTableFollowsItsBlocksPattern()
         {
@@ -38,6 +39,7 @@ namespace Tests
                 .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))
                 .Where(f => f.FieldType == typeof(int[]))
                 .ToList();
+            var firstIds = new System.Collections.Generic.HashSet<int>();
 
             Assert.True(tables.Count > 500);
             foreach (var table in tables)
@@ -48,6 +50,7 @@ namespace Tests
                 for (int slot = 0; slot < 10; slot++)
                     Assert.True(ids[slot] == ids[0] + 100 * slot, name + " slot " + slot);
                 Assert.True(ids[10] == ids[0], name + " slot 10");
+                Assert.True(firstIds.Add(ids[0]), name + " shares its ids");
             }
         }
     }

@@ -15,9 +15,10 @@ namespace LangPack
 		public const int MAXLANG = 11;		//Max number of different languages
 
 		/// <summary>
-		/// Shared static state that LoadStr_s overwrites on every call. It is not synchronised
-		/// between threads.
+		/// The library that LoadStr_s reads from. Each thread has its own, so concurrent calls in
+		/// different languages do not read from each other's library.
 		/// </summary>
+		[ThreadStatic]
 		private static IntPtr pointer;
 		private static IntPtr Lang09dll = IntPtr.Zero;
 		private static IntPtr Lang10dll = IntPtr.Zero;

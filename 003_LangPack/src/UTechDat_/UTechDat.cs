@@ -64,7 +64,7 @@ namespace UTechDat_
         public static int[] strEvapTempDegree = new int[] {14018, 14118, 14218, 14318, 14418, 14518, 14618, 14718, 14818, 14918, 14018};
         public static int[] strEvapTemp = new int[] {14041, 14141, 14241, 14341, 14441, 14541, 14641, 14741, 14841, 14941, 14041};
         public static int[] strCondTempDegree = new int[] {14019, 14119, 14219, 14319, 14419, 14519, 14619, 14719, 14819, 14919, 14019};
-        public static int[] strCondTemp = new int[] {14041, 14141, 14241, 14341, 14441, 14541, 14641, 14741, 14841, 14941, 14041};
+        public static int[] strCondTemp = new int[] {14042, 14142, 14242, 14342, 14442, 14542, 14642, 14742, 14842, 14942, 14042};
         public static int[] strPresshPa = new int[] {14020, 14120, 14220, 14320, 14420, 14520, 14620, 14720, 14820, 14920, 14020};
         public static int[] strFlowComa = new int[] {14021, 14121, 14221, 14321, 14421, 14521, 14621, 14721, 14821, 14921, 14021};
         public static int[] strComaWeightPercent = new int[] {14022, 14122, 14222, 14322, 14422, 14522, 14622, 14722, 14822, 14922, 14022};
