@@ -135,9 +135,9 @@ namespace ExtraFuncs
 
       public double Convert_qm(double Flode, double pabs, TSettingsRec mySettings)
       {
-         double Result, Vol_Flow_Rate;
+         double Result, RefTemp;
          Result = -1;
-         Vol_Flow_Rate = TryStrToFloat_Minus273(mySettings.AktReftemp_Luft);
+         RefTemp = TryStrToFloat_Minus273(mySettings.AktReftemp_Luft);
          // Metric 0 is US input: values go to SI, are converted, then come back with unit code 16.
          // Unit codes outside the listed ones leave Result at -1.
          if (mySettings.Metric == 0)
@@ -147,9 +147,9 @@ namespace ExtraFuncs
             else if (mySettings.AktRG_Enhet_Flode_Luft == 5)
                Flode = myBasCalc.ToSI_(Flode, 16);
             pabs = myBasCalc.ToSI_(pabs, 21);
-            Vol_Flow_Rate = myBasCalc.ToSI_(Vol_Flow_Rate, 1);
+            RefTemp = myBasCalc.ToSI_(RefTemp, 1);
             if (mySettings.AktRG_Enhet_Flode_Luft == 4)
-               Result = myBasCalc.KgDryAirPerSecondFromM3PerSecond_(Flode, Vol_Flow_Rate, pabs);
+               Result = myBasCalc.KgDryAirPerSecondFromM3PerSecond_(Flode, RefTemp, pabs);
             else if (mySettings.AktRG_Enhet_Flode_Luft == 5)
                Result = Flode;
             Result = myBasCalc.FromSI_(Result, 16);
@@ -157,9 +157,9 @@ namespace ExtraFuncs
          else if (mySettings.Metric == 1)
          {
             if (mySettings.AktRG_Enhet_Flode_Luft == 0)
-               Result = myBasCalc.KgDryAirPerSecondFromM3PerSecond_(Flode, Vol_Flow_Rate, pabs);
+               Result = myBasCalc.KgDryAirPerSecondFromM3PerSecond_(Flode, RefTemp, pabs);
             else if (mySettings.AktRG_Enhet_Flode_Luft == 1)
-               Result = myBasCalc.KgDryAirPerSecondFromM3PerHour_(Flode, Vol_Flow_Rate, pabs);
+               Result = myBasCalc.KgDryAirPerSecondFromM3PerHour_(Flode, RefTemp, pabs);
             else if (mySettings.AktRG_Enhet_Flode_Luft == 2)
                Result = Flode;
             else if (mySettings.AktRG_Enhet_Flode_Luft == 3)
@@ -512,14 +512,14 @@ namespace ExtraFuncs
 
       public void InitCoilsSupport()
       {
-         string myInitFilePath;
+         string myLogStatus;
          // Logging defaults to status 1 when the ini entry is empty; non-numeric text throws from
          // Convert.ToInt32 outside the try.
          int LwiLogStatus = 1;    //open filestatus as default
-         myInitFilePath = GetInfoInIniFile("Log", "LogStatus");
-         if (myInitFilePath != "")
+         myLogStatus = GetInfoInIniFile("Log", "LogStatus");
+         if (myLogStatus != "")
          {
-            LwiLogStatus = Convert.ToInt32(myInitFilePath);
+            LwiLogStatus = Convert.ToInt32(myLogStatus);
          }
          try
          {
