@@ -34,11 +34,7 @@ namespace ExtraFuncs
          // converters expect; a missing value gives -100.
          WPAX.pabs = TryStrToFloat_Minus1(mySettings.AktAtmosf_tryck) * 100;
          WPAX.qm = Convert_qm(WPAX.qm, WPAX.pabs, mySettings);
-         // Copy through a local because a ref parameter cannot be passed straight from another ref
-         // field chain here; the result is written back after conversion.
-         int e = CalculateError;
-         WPAX.xi = Convert_xi(FloatToStr_(WPAX.xi), WPAX.pabs, WPAX.ti, ref e, mySettings);
-         CalculateError = e;
+         WPAX.xi = Convert_xi(FloatToStr_(WPAX.xi), WPAX.pabs, WPAX.ti, ref CalculateError, mySettings);
          WPAX.v0max = TryStrToFloat_Minus1(mySettings.AktMax_HastighetK_L);
          WPAX.dp0max = TryStrToFloat_Minus1(mySettings.AktMax_Tryckfall);
          // Capacity tolerance percentages become factors: AktNed = 10 gives 0.9 and AktUpp = 5
@@ -60,9 +56,7 @@ namespace ExtraFuncs
          WPAS.qm = Convert_qm(WPAS.qm, WPAS.pabs, mySettings);
          if (ProgPart == 30 || ProgPart == 31 || ProgPart == 23)
          {
-            int e = CalculateError;
-            WPAS.xi = Convert_xi(Convert.ToString(WPAS.xi), WPAS.pabs, WPAS.ti, ref e, mySettings);
-            CalculateError = e;
+            WPAS.xi = Convert_xi(Convert.ToString(WPAS.xi), WPAS.pabs, WPAS.ti, ref CalculateError, mySettings);
          }
          WPAS.v0max = TryStrToFloat_Minus1(mySettings.AktMax_HastighetV_L);
          WPAS.dp0max = TryStrToFloat_Minus1(mySettings.AktMax_Tryckfall);
@@ -77,8 +71,6 @@ namespace ExtraFuncs
 
       public void SetWorkingPointAW(ref TWorkingPointAW_ WPAW, TSettingsRec mySettings, string myOrderingKey, int ProgPart, ref int CalculateError)
       {
-         int e = 0;
-         int f = 0;
          WPAW.xu = 0;
          WPAW.tsu = -273;
          WPAW.v0 = 0;
@@ -92,9 +84,8 @@ namespace ExtraFuncs
          {
             // Starts at -1, so CalculateError becomes -1 unless Convert_xi reports 1030. Outside
             // parts 30, 31 and 23 CalculateError is left unchanged.
-            e = -1;
-            WPAW.xi = Convert_xi(Convert.ToString(WPAW.xi), WPAW.pabs, WPAW.ti, ref e, mySettings);
-            CalculateError = e;
+            CalculateError = -1;
+            WPAW.xi = Convert_xi(Convert.ToString(WPAW.xi), WPAW.pabs, WPAW.ti, ref CalculateError, mySettings);
          }
          WPAW.qmr = Convert_qmr(WPAW.qmr, WPAW.wpc, WPAW.mer, mySettings);
          // Inlet air colder than the medium means heating, which picks the heating velocity
@@ -348,7 +339,7 @@ namespace ExtraFuncs
             // When the name lacks a language entry it is prefixed with "water with N%". Any other
             // flag value leaves Result empty.
             if (LanguageNotFound == 1 && AntiFreezeContent > 0)
-               Result = LoadStr((long)Uprintxt_.Uprintxt.prtWaterwith[PrintLang]) + " " + IntToStr_NoMinusOne_(AntiFreezeContent) + "% " + Name;
+               Result = LoadStr(Uprintxt_.Uprintxt.prtWaterwith[PrintLang]) + " " + IntToStr_NoMinusOne_(AntiFreezeContent) + "% " + Name;
             else if (LanguageNotFound == -1)
                Result = Name;
          }
@@ -482,16 +473,14 @@ namespace ExtraFuncs
 
       public int FetchStandardChoiceTopPlates(string OrderingKey)
       {
-         List<int> PlatesList = new List<int>();
-         PlatesList = myCCoi.ValidTopPlates_(OrderingKey);
+         List<int> PlatesList = myCCoi.ValidTopPlates_(OrderingKey);
          // Index 0 is the default choice; an empty list throws.
          return PlatesList[0];
       }
 
       public int FetchStandardChoiceBottomPlates(string OrderingKey)
       {
-         List<int> PlatesList = new List<int>();
-         PlatesList = myCCoi.ValidBottomPlates_(OrderingKey);
+         List<int> PlatesList = myCCoi.ValidBottomPlates_(OrderingKey);
          return PlatesList[0];
       }
 
@@ -527,7 +516,7 @@ namespace ExtraFuncs
          }
          catch (Exception e)
          {
-            MessageBox.Show(e.Message.ToString(), "Error in InitCoilsSupport", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(e.Message, "Error in InitCoilsSupport", MessageBoxButtons.OK, MessageBoxIcon.Information);
          }
       }
 
