@@ -35,7 +35,6 @@ namespace Tests
             return settings;
         }
 
-        // Job 1
         [Fact]
         public void SetWorkingPointAW_PreparesAHeatingWaterCoil()
         {
@@ -123,7 +122,6 @@ namespace Tests
             Assert.Equal(50, wp20.xi);
         }
 
-        // Job 2
         [Theory]
         [InlineData(1, 0, 1.0, 1.204)]         // m3/s
         [InlineData(1, 1, 3600.0, 1.204)]      // m3/h
@@ -140,7 +138,6 @@ namespace Tests
             Assert.Equal(expected, calc.Convert_qm(flow, pabs, settings), Math.Abs(expected) * 0.001);
         }
 
-        // Job 3
         [Theory]
         [InlineData(1, 0, "50", 20, 0.0072)]     // relative humidity
         [InlineData(1, 1, "40", 20, 0.0078)]     // enthalpy kJ/kg
@@ -175,7 +172,6 @@ namespace Tests
             Assert.False(calc.ConvertOK("", 2));
         }
 
-        // Job 4
         [Theory]
         [InlineData(1, 0, 2.0, 2.0)]           // l/s
         [InlineData(1, 4, 36.0, 10.0)]         // m3/h
@@ -193,7 +189,6 @@ namespace Tests
             Assert.Equal(expected, calc.Convert_qmr(flow, 0, 0, settings), Math.Abs(expected) * 0.001);
         }
 
-        // Job 5
         [Fact]
         public void Convert_xu_fromWP_WritesTheOutletHumidity()
         {
@@ -206,7 +201,6 @@ namespace Tests
             Assert.Equal("", calc.Convert_xu_fromWP(20, 0.0123, 101325, 9));
         }
 
-        // Job 6
         [Fact]
         public void GetTotalPrintOutMer_NamesAWaterMixInThePrintLanguage()
         {
@@ -224,7 +218,6 @@ namespace Tests
             Assert.Equal("Water", calc.GetTotalPrintOutMer(0, 0, 1));
         }
 
-        // Job 7
         [Fact]
         public void SteamSaturation_SiAndUs()
         {
@@ -255,7 +248,6 @@ namespace Tests
             Assert.Equal(1, error);
         }
 
-        // Job 8
         [Fact]
         public void CalcCondensate_IsTheHumidityDropTimesTheAirFlow()
         {
@@ -264,7 +256,6 @@ namespace Tests
             Assert.Equal(0, calc.CalcCondensate(2, 0.008, 0.010));
         }
 
-        // Job 9
         [Fact]
         public void FetchStandardChoicePlates_TakesTheFirstPlateThatFits()
         {
@@ -273,7 +264,6 @@ namespace Tests
             Assert.Throws<ArgumentOutOfRangeException>(() => calc.FetchStandardChoiceTopPlates(""));
         }
 
-        // Job 10
         [Fact]
         public void LoggingStartsAsTheIniFileSays()
         {
@@ -309,7 +299,6 @@ namespace Tests
             File.Delete(file);
         }
 
-        // Job 13
         [Fact]
         public void DryCoolerCasingCNC_IsACostCategory()
         {
